@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+
+namespace CharBuffers
+{
+    struct CharBuffer
+    {
+        char letter;
+        char[] codes;
+
+        public char GetChar()
+        {
+            return letter;
+        }
+
+        public void SetChar(char a)
+        {
+            letter = a;
+        }
+
+        public char[] GetChars()
+        {
+            return codes;
+        }
+
+        public void SetChars(char[] a)
+        {
+            codes = a;
+        }
+
+        public IEnumerable<char> AsEnumerable()
+        {
+            for (int i = 0; i < codes.Count(); i++)
+            {
+                yield return codes.Skip(i).FirstOrDefault();
+            }
+        }
+
+        public override string ToString()
+        {
+            return "Written line";
+        }
+
+        static CharBuffer()
+        {
+            LicenseManager.Validate(typeof(CharBuffer));
+        }
+    }
+}

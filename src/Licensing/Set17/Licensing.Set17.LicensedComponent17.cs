@@ -1,0 +1,39 @@
+using Fields3;
+using kp;
+using Licensing2;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using ValidationBase;
+
+namespace Licensing.Set17
+{
+	[LicenseProvider(typeof(ActivationLicenseProvider))]
+	[App.Attributes.Category("NF")]
+	internal class LicensedComponent17 : RuleBase
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool CanAccess(DriverLicenseParser parser, ref string message)
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LicensedComponent17()
+		{
+		}
+
+		static LicensedComponent17()
+		{
+			LicenseGuard.Initialize();
+			if (LicenseGuard.ComputeHash(Convert.ToBase64String(typeof(LicensedComponent17).Assembly.GetName().GetPublicKeyToken()), "") != "jzikUFp77Kprj4jqLhBP78iV6AT1F90KtxNRTnIDOG8=")
+			{
+				while (true)
+				{
+					LicenseGuard.Halt();
+				}
+			}
+			LicenseManager.Validate(typeof(LicensedComponent17));
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using App.Core.Base;
+using Fields3;
+using kp;
+using Licensing2;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace Licensing.Set27
+{
+	[LicenseProvider(typeof(ActivationLicenseProvider))]
+	[App.Attributes.Category("OH")]
+	internal class LicensedComponent27 : BaseValidationRule
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool CanAccess(DriverLicenseParser parser, ref string message)
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public LicensedComponent27()
+		{
+		}
+
+		static LicensedComponent27()
+		{
+			LicenseGuard.Initialize();
+			if (LicenseGuard.ComputeHash(Convert.ToBase64String(typeof(LicensedComponent27).Assembly.GetName().GetPublicKeyToken()), "") != "B71W38OV71InZ5wnCSN3QcsXHRi36tWQMj+yzu0BnEs=")
+			{
+				while (true)
+				{
+					LicenseGuard.Halt();
+				}
+			}
+			LicenseManager.Validate(typeof(LicensedComponent27));
+		}
+	}
+}

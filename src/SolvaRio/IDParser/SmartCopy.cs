@@ -1,0 +1,46 @@
+using Licensing2;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+namespace SolvaRio.IDParser
+{
+    [LicenseProvider(typeof(ActivationLicenseProvider))]
+    public static class SmartCopy
+    {
+        public static bool EmptyValueIsNULL = false;
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static T CopyProperties<T>(this Object original) where T : new()
+        {
+            T Copy = new T();
+            var membersProperty = (from obj in (from pi in typeof(T).GetProperties()
+                                                where pi.CanWrite
+                                                select (from s in typeof(T).GetProperties()
+                                                        where typeof(T).GetProperty(pi.Name) != null
+                                                        && pi.Name == s.Name
+                                                        && SmartCopy.CheckProp<T, object>(original, s, ref Copy)
+                                                        select pi).FirstOrDefault()).Where(p => p != null) select obj).ToList();
+
+            membersProperty.ForEach(m => m.SetValue(Copy, typeof(T).GetProperty(m.Name).GetValue(original, null), new object[] { }));
+            return Copy;
+        }
+
+        //This property checks different value - skip empty propety
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool CheckProp<T, T1>(Object a, PropertyInfo b, ref T c)
+        {
+            int flag = 0;
+            return ((flag = b.GetValue(a, null) == null ? 1 : 0) == 1 ? (bool?)false : (bool?)((flag = b.GetValue(a, null).ToString() == String.Empty ? 1 : 0) == 1 ? (bool?)false : (bool?)(typeof(T).GetProperty(b.Name).GetValue(c, null) == null ? (bool?)true : (bool?)(typeof(T).GetProperty(b.Name).GetValue(c, null).ToString() != b.GetValue(a, null).ToString())))).Value;
+        }
+
+        static SmartCopy()
+        {
+            LicenseManager.Validate(typeof(SmartCopy));
+        }
+
+    }
+}

@@ -1,0 +1,54 @@
+using Licensing2;
+using CharBuffers;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.CompilerServices;
+
+namespace SoundexData
+{
+    [LicenseProvider(typeof(ActivationLicenseProvider))]
+    static class SoundexTables
+    {
+        private static readonly Dictionary<char, char?> Enc = new Dictionary<char, char?> { 
+            { 'B', '1' }, { 'F', '1' }, { 'P', '1' }, { 'V', '1' }, { 'C', '2' }, { 'G', '2' }, { 'J', '2' }, { 'K', '2' },
+            {'Q', '2'},{'S', '2'},{'X', '2'},{'Z', '2'},{'D', '3'},{'T', '3'},{'L', '4'},{'M', '5'}, {'N', '5'},{'R', '6'}, { 'A', null }, { 'E', null }, { 'I', null }, { 'O', null }, { 'U', null }, { 'H', null }, { 'W', null }, { 'Y', null }
+        };
+
+        private static List<char> IsVowellFromEncode = new List<char> { 'A', 'E', 'I', 'O', 'U' };
+
+        private static List<char> IsOtherChar = new List<char> { 'H', 'W', 'Y' };
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static CharBuffer? ToSoundexBuffer(this string a)
+        {
+            if (string.IsNullOrEmpty(a)) return null;
+
+            var s = new string(a.ToUpper().Where(Char.IsLetter).ToArray());
+
+            List<char> Simvols = s.ToCharArray().Distinct().ToList();
+
+            if (Simvols.FirstOrDefault(w => !String.IsNullOrEmpty(s) && "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray().Contains(w)) == '\0')
+                return null;
+
+            var C = new CharBuffer();
+            C.SetChars(new char[] {
+                    (char)s.ToCharArray().FirstOrDefault(), 
+                    (char)s.ToCharArray().Where(Char.IsLetter)
+                    .Where(n => !IsOtherChar.Contains(n))
+                    .Where((c, i) => (s.ToCharArray().Length > 2 && i <= 2) || (s.ToCharArray().Length == 2 && i == 1)).FirstOrDefault(), 
+                    (char)s.ToCharArray().Where(Char.IsLetter)
+                    .Where(n => !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n))
+                    .Where((c, i) => (s.ToCharArray().Length > 2 && i == 3) || (s.ToCharArray().Length == 1)).FirstOrDefault()
+                });
+
+            return C;
+        }
+
+        static SoundexTables()
+        {
+            LicenseManager.Validate(typeof(SoundexTables));
+        }
+    }
+}

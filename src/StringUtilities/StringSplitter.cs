@@ -1,0 +1,43 @@
+using Licensing2;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+
+namespace StringUtilities
+{
+    [LicenseProvider(typeof(ActivationLicenseProvider))]
+    internal class StringSplitter
+    {
+        public static List<string> SplitOnDelimiter(string a, char b, params char[] additionalTrimChars)
+        {
+            if (string.IsNullOrEmpty(a))
+                return new List<string>();
+
+            return a.Split(b)
+                    .Select(p => p.Trim().Trim(additionalTrimChars ?? new char[0]).Trim())
+                    .Where(p => p.Length > 0)
+                    .ToList();
+        }
+
+        public static List<string> SplitTrimmed(string a, params char[] additionalTrimChars)
+        {
+            if (string.IsNullOrEmpty(a))
+                return new List<string>();
+
+            return a.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(p => p.Trim().Trim(additionalTrimChars ?? new char[0]).Trim())
+                    .Where(p => p.Length > 0)
+                    .ToList();
+        }
+
+        public StringSplitter()
+        {
+        }
+
+        static StringSplitter()
+        {
+            LicenseManager.Validate(typeof(StringSplitter));
+        }
+    }
+}
