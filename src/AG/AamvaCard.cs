@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using kp;
 
 namespace AG
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     /// <summary>
     /// The Aamva Card object
     /// Holds all the result data collected from parsing an Aamva card barcode

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using kp;
 
 namespace AG
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     [LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     [Obsolete("Use SolvaRio.IDParser.BarcodeParameters")]
     public class BarcodeParameters

@@ -1,10 +1,10 @@
 using App.Initialization;
-using kp;
 using System;
 using System.ComponentModel;
 
 namespace AG
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     [LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     [Obsolete("Use SolvaRio.IDParser.DocumentTypes")]
     public static class DocumentTypes
@@ -25,7 +25,7 @@ namespace AG
             NotApplicable = "";
             DriverLicense = SolvaRio.IDParser.DocumentTypes.DriverLicense;
             IdentityCard = SolvaRio.IDParser.DocumentTypes.IdentityCard;
-            Pasport = SolvaRio.IDParser.DocumentTypes.Pasport;
+            Pasport = SolvaRio.IDParser.DocumentTypes.Passport;
             PassportCard = SolvaRio.IDParser.DocumentTypes.PassportCard;
             Visa = SolvaRio.IDParser.DocumentTypes.Visa;
             VehicleRegistrationCertificate = SolvaRio.IDParser.DocumentTypes.VehicleRegistrationCertificate;
@@ -37,7 +37,7 @@ namespace AG
             MarijuanaMedicalID = SolvaRio.IDParser.DocumentTypes.MarijuanaMedicalID;
             PermanentResidentCard = SolvaRio.IDParser.DocumentTypes.PermanentResidentCard;
             TravelCard = SolvaRio.IDParser.DocumentTypes.TravelCard;
-            EmploymentAauthorizationCard = SolvaRio.IDParser.DocumentTypes.EmploymentAauthorizationCard;
+            EmploymentAauthorizationCard = SolvaRio.IDParser.DocumentTypes.EmploymentAuthorizationCard;
             ConsularIdentityCard = SolvaRio.IDParser.DocumentTypes.ConsularIdentityCard;
             ResidencePermit = SolvaRio.IDParser.DocumentTypes.ResidencePermit;
             EnhancedDL = SolvaRio.IDParser.DocumentTypes.EnhancedDL;

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Management;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 

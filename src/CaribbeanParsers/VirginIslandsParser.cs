@@ -14,5 +14,10 @@ namespace CaribbeanParsers
         {
             LicenseManager.Validate(typeof(VirginIslandsParser));
         }
+
+        public VirginIslandsParser()
+            : base(nameof(VirginIslandsParser))
+        {
+        }
     }
 }

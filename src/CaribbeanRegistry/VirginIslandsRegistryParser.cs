@@ -14,5 +14,10 @@ namespace CaribbeanRegistry
         {
             LicenseManager.Validate(typeof(VirginIslandsRegistryParser));
         }
+
+        public VirginIslandsRegistryParser()
+            : base(nameof(VirginIslandsRegistryParser))
+        {
+        }
     }
 }

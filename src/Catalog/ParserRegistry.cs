@@ -31,7 +31,7 @@ internal class ParserRegistry
 
 	private static TypeAttrPair<Type, IParserAttribute> CreatePair(Type type)
 	{
-		return ((IEnumerable<IParserAttribute>)type.GetCustomAttributes(typeof(IParserAttribute), inherit: false)).OfType<StandardParserAttribute>().Cast<IParserAttribute>().Select((IParserAttribute attr) => new TypeAttrPair<Type, IParserAttribute>(type, attr))
+		return ((IEnumerable<IParserAttribute>)type.GetCustomAttributes(typeof(IParserAttribute), inherit: false)).Select((IParserAttribute attr) => new TypeAttrPair<Type, IParserAttribute>(type, attr))
 			.FirstOrDefault();
 	}
 

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using LicenseAnalysis;
-using Parsing4;
+using AG;
 
 namespace CombinedChecks;
 

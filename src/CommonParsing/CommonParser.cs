@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
 using AG;
-using kp;
 
 namespace CommonParsing
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     [Obsolete("Use SolvaRio.IDParser.CommonParser")]
     [LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     class CommonParser : App.Parsing2.IdParser

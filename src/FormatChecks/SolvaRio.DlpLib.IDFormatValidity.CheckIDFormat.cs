@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using Parsing4;
+using AG;
 
 namespace FormatChecks;
 
@@ -9,7 +9,7 @@ namespace FormatChecks;
 [Obsolete("Use SolvaRio.IDParser.IDFormatValidity.CheckIDFormat")]
 internal class IdFormatChecker
 {
-	private Fields2.FieldValidator validator;
+	private FieldValidation.FieldValidator validator;
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[Obsolete("Use SolvaRio.IDParser.IDFormatValidity.CheckIDFormat.Check(ISupportedFields lic, TypeCheckFormatNumber type, string countryCode = null)")]

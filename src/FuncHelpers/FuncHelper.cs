@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using kp;
 
 namespace FuncHelpers
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     [Obsolete("Use SolvaRio.IDParser.FuncHelper")]
     [LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     static class FuncHelper

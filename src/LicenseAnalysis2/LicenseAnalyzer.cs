@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Licensing2;
+using QAMode = SolvaRio.IDParser.QAMode;
 using AG;
 using IdentityCardPresentation;
 using Legacy.Validation;

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using Parsing4;
+using AG;
 
 namespace NameSuffixes;
 

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using Documents;
 using SolvaRio.Commands;
 using Licensing2;
-using ParserMetadata2;
+using ParserAttribute = ParserMetadata.DocumentParserAttribute;
 
 namespace RussianDriverLicense
 {

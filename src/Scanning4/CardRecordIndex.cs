@@ -47,7 +47,7 @@ namespace Scanning4
             string scannedText = rawText;
 
             var candidates = from pi in _emptyFields
-                             let result = pi.GetRecord().Run(normalizedText) ?? pi.GetRecord().Run(scannedText)
+                             let result = pi.GetRecord().ExecuteCommand(string.Empty, normalizedText) ?? pi.GetRecord().ExecuteCommand(string.Empty, scannedText)
                              where result != null
                              orderby pi.GetPriority()
                              select new { pi.Version, Identifier = pi.GetIdentifier(), Result = result };
@@ -67,13 +67,13 @@ namespace Scanning4
             string scannedText = rawText;
 
             var candidates = from pi in _emptyFields
-                             let result = pi.GetRecord().Run(normalizedText) ?? pi.GetRecord().Run(scannedText)
+                             let result = pi.GetRecord().ExecuteCommand(string.Empty, normalizedText) ?? pi.GetRecord().ExecuteCommand(string.Empty, scannedText)
                              where result is AamvaCard
                              orderby pi.GetPriority()
                              select new { pi.Version, Identifier = pi.GetIdentifier(), Result = result };
 
             var best = candidates.FirstOrDefault();
-            return best != null ? best.Result as AamvaCard : null;
+            return best != null ? (object)best.Result as AamvaCard : null;
         }
 
         #endregion Public members

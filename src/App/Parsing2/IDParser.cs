@@ -1,4 +1,5 @@
 namespace App.Parsing2 {
+    using kp = global::LicenseGuard;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

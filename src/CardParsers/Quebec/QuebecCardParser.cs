@@ -6,10 +6,10 @@ using Attributes.Descriptor;
 using Documents;
 using gw;
 using SolvaRio.Commands;
-using kp;
 
 namespace CardParsers.Quebec
 {
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     [ParserDescriptor("Quebec insurance card", Priority = 1, Guid = "{473CA65E-8BFD-4175-B2AF-7DD53E08BF83}")]
     internal sealed class QuebecCardParser : ICommandRunner
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using Parsing4;
+using AG;
 using ValidationModels;
 
 namespace Legacy.Validation;

@@ -1,5 +1,4 @@
 using App.Validation.Results;
-using kp;
 using Licensing2;
 using System;
 using System.ComponentModel;
@@ -7,6 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace Licensing.Set13
 {
+	using LicenseGuard = global::LicenseGuard.LicenseGuard;
 	[LicenseProvider(typeof(ActivationLicenseProvider))]
 	internal static class LicenseNameParser
 	{

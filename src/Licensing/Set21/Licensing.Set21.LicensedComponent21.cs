@@ -1,6 +1,5 @@
 using App.Core.Base;
 using Fields3;
-using kp;
 using Licensing2;
 using System;
 using System.ComponentModel;
@@ -8,6 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace Licensing.Set21
 {
+	using LicenseGuard = global::LicenseGuard.LicenseGuard;
 	[LicenseProvider(typeof(ActivationLicenseProvider))]
 	[App.Attributes.Category("NY")]
 	internal class LicensedComponent21 : BaseValidationRule

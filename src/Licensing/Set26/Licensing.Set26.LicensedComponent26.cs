@@ -1,4 +1,3 @@
-using kp;
 using Licensing2;
 using System;
 using System.ComponentModel;
@@ -7,6 +6,7 @@ using ValidationBase;
 
 namespace Licensing.Set26
 {
+	using LicenseGuard = global::LicenseGuard.LicenseGuard;
 	[LicenseProvider(typeof(ActivationLicenseProvider))]
 	[App.Attributes.Category("NU")]
 	internal class LicensedComponent26 : RuleBase

@@ -1,5 +1,4 @@
 using App.Core.Base;
-using kp;
 using Licensing2;
 using System;
 using System.ComponentModel;
@@ -7,6 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace Licensing.Set28
 {
+	using LicenseGuard = global::LicenseGuard.LicenseGuard;
 	[LicenseProvider(typeof(ActivationLicenseProvider))]
 	[App.Attributes.Category("OK")]
 	internal class LicensedComponent28 : BaseValidationRule

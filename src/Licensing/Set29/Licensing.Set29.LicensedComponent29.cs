@@ -1,5 +1,4 @@
 using Fields3;
-using kp;
 using Licensing2;
 using System;
 using System.ComponentModel;
@@ -8,6 +7,7 @@ using ValidationBase;
 
 namespace Licensing.Set29
 {
+	using LicenseGuard = global::LicenseGuard.LicenseGuard;
 	[LicenseProvider(typeof(ActivationLicenseProvider))]
 	[App.Attributes.Category("ON")]
 	internal class LicensedComponent29 : RuleBase

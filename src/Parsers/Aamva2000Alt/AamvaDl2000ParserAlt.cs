@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Attributes.Registration;
 using Base2;
-using Cards;
+using Documents;
 using SolvaRio.Commands;
 using Licensing2;
 

@@ -78,11 +78,11 @@ namespace SolvaRio.IDParser
         public static implicit operator VerificationError(Nautilus.VerificationError AGVerification)
         {
             VerificationError Tmp = new VerificationError();
-            Tmp._description = AGVerification._description;
-            Tmp._field = AGVerification._field;
-            Tmp._isWarning = AGVerification._isWarning;
-            Tmp._wight = AGVerification._wight;
-            Tmp._typeValidCode = AGVerification._typeValidCode;
+            Tmp._description = AGVerification.Description;
+            Tmp._field = AGVerification.Field;
+            Tmp._isWarning = AGVerification.isWarning;
+            Tmp._wight = AGVerification.Wight;
+            Tmp._typeValidCode = (TypeValidationCode)AGVerification.TypeValidationCode;
             return Tmp;
         }
 

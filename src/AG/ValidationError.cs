@@ -1,0 +1,9 @@
+using System;
+
+namespace AG
+{
+    [Obsolete("Use SolvaRio.IDParser.ValidationError")]
+    public class ValidationError
+    {
+    }
+}

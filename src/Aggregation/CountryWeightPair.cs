@@ -1,0 +1,6 @@
+namespace Aggregation
+{
+    internal sealed class CountryWeightPair<TItem, TWeight>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace App.Identity
+{
+    internal class FieldLayout
+    {
+    }
+
+    internal class ValidationRules4
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace App.Validation.Results
+{
+    internal class PersonName
+    {
+    }
+}

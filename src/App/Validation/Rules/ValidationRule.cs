@@ -1,0 +1,6 @@
+namespace App.Validation.Rules
+{
+    internal abstract class ValidationRule : App.Core.Base.BaseValidationRule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Collections
+{
+    internal sealed class SpecPair<TParser, TResult>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DocumentParsers
+{
+    internal class ISO3166Alpha3Converter
+    {
+    }
+}

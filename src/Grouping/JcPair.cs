@@ -1,0 +1,6 @@
+namespace Grouping
+{
+    internal sealed class JcPair<TItem, TJurisdiction>
+    {
+    }
+}

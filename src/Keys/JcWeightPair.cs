@@ -1,0 +1,6 @@
+namespace Keys
+{
+    internal sealed class JcWeightPair<TItem, TWeight>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Licensing.Colombia
+{
+    internal partial class ColombiaDlLicense
+    {
+        private class ColombiaRecord
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Licensing.Guatemala
+{
+    internal partial class GuatemalaLicense
+    {
+        private class GuatemalaRecord
+        {
+        }
+    }
+}

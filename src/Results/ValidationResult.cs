@@ -1,0 +1,6 @@
+namespace Results
+{
+    internal class ValidationResult
+    {
+    }
+}

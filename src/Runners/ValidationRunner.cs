@@ -1,0 +1,6 @@
+namespace Runners
+{
+    internal class ValidationRunner
+    {
+    }
+}

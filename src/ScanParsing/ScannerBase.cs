@@ -1,0 +1,6 @@
+namespace ScanParsing
+{
+    internal abstract class ScannerBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace SolvaRio.IDParser
+{
+    public partial class VehicleRegistrationData
+    {
+        internal class FirstSectionData
+        {
+        }
+
+        internal class SecondSectionData
+        {
+        }
+    }
+}

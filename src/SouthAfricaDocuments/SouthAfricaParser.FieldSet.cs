@@ -1,0 +1,9 @@
+namespace SouthAfricaDocuments
+{
+    internal partial class SouthAfricaParser
+    {
+        private class FieldSet
+        {
+        }
+    }
+}

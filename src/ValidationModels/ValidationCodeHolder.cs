@@ -1,0 +1,6 @@
+namespace ValidationModels
+{
+    internal class ValidationCodeHolder
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace VersionData
+{
+    internal class VersionInfo
+    {
+        public string Value { get; set; }
+    }
+}

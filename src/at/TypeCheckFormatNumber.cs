@@ -1,0 +1,6 @@
+namespace at
+{
+    internal enum TypeCheckFormatNumber
+    {
+    }
+}

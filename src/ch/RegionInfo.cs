@@ -1,0 +1,6 @@
+namespace ch
+{
+    internal class RegionInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace da
+{
+    internal class FieldMetadata
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace fh
+{
+    internal class ValidationResult
+    {
+    }
+}
