@@ -15,14 +15,9 @@ namespace Tests
         }
 
         [Fact]
-        public void SetLicenseKeyIsRefused()
+        public void LicenceKeyAndStatusAreRefused()
         {
             Refusal.Assert(typeof(DriverLicense), () => DriverLicense.SetLicenseKey("bundle", "key"));
-        }
-
-        [Fact]
-        public void GetDlpLibLicenseStatusIsRefused()
-        {
             Refusal.Assert(typeof(DriverLicense), () => DriverLicense.GetDlpLibLicenseStatus());
         }
 
