@@ -137,7 +137,7 @@ namespace DocumentModel
             //Soundex as CustomerUSCodeList
             ResultOfCheckPostalCode Result = new ResultOfCheckPostalCode();
             Func<int, bool> detecyion_realize =  (p) => { if (this.GetFlags() == null && p == 0) return true; 
-                                                            return ((this.GetFlags().First().Value ? 1 : 0) == p || this.GetFlags().Count == p);
+                                                            return ((this.GetFlags().FirstOrDefault().Value ? 1 : 0) == p || this.GetFlags().Count == p);
                                                         };
 
             //detect external adtes
@@ -172,8 +172,8 @@ namespace DocumentModel
                         if (this.GetSections() == null && this.GetFlags() == null && this.ClassificationCodes != null)
                             ErrorCount = this.ClassificationCodes.Count;
                         else
-                            if (this.GetFlags().First().Value == null || this.GetFlags().Count > 1)
-                                ErrorCount = this.GetFlags().Count;
+                            if (this.GetFlags() == null || this.GetFlags().FirstOrDefault().Value == null || this.GetFlags().Count > 1)
+                                ErrorCount = this.GetFlags() == null ? 0 : this.GetFlags().Count;
                             else
                                 ErrorCount = this.GetFlags().Count;
 
@@ -189,12 +189,12 @@ namespace DocumentModel
 
                             if (!string.IsNullOrEmpty(dblValue))
                                 if (this.Name.Contains(' '))
-                                    _Soundex = Soundex.Generate(this.Name.Split(',')[generation]);
+                                    _Soundex = generation < this.Name.Split(' ').Length ? Soundex.Generate(this.Name.Split(' ')[generation]) : null;
                                 else
-                                    if (this.GetFlags().Count <= 1)
-                                        _Soundex = Soundex.Generate(this.Name.Split(',')[generation]);
+                                    if (this.GetFlags() == null || this.GetFlags().Count <= 1)
+                                        _Soundex = generation < this.Name.Split(',').Length ? Soundex.Generate(this.Name.Split(',')[generation]) : null;
                                     else
-                                        _Soundex = Soundex.Generate(this.GetFlags().ElementAt(generation).Key);
+                                        _Soundex = generation < this.GetFlags().Count ? Soundex.Generate(this.GetFlags().ElementAt(generation).Key) : null;
                                     
                             if (dblValue.Length != null && dblValue.Length >= 4 && _Soundex != null)
                                 if (_Soundex == dblValue.ToString().Substring(0, 4))
@@ -217,7 +217,7 @@ namespace DocumentModel
                             var nameSpl = Name.Trim().Split(' ');
                             Array.Reverse(nameSpl);
 
-                            string src = this.GetFlags() == null ? nameSpl.First() + nameSpl.ElementAt(1) : this.GetFlags().ElementAt(1).Key + this.GetFlags().ElementAt(0).Key;
+                            string src = this.GetFlags() == null ? nameSpl.First() + nameSpl.ElementAtOrDefault(1) : this.GetFlags().ElementAtOrDefault(1).Key + this.GetFlags().ElementAtOrDefault(0).Key;
                             NotExist._soundexCode = Soundex.Generate(src);
 
                             return NotExist;

@@ -57,7 +57,7 @@ internal class IdCardRecord
         address3 = value;
     }
 
-    [DataMember(Name = "Birthdateeee")]
+    [DataMember(Name = "Birthdate")]
     public string BirthdateText { get; private set; }
 
     public DateTime? Birthdate

@@ -32,7 +32,7 @@ namespace Nautilus
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MandatoryAttribute(bool value)
         {
-
+            this.value = value;
         }
 
         /// <summary>
@@ -43,12 +43,12 @@ namespace Nautilus
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             private set
             {
-
+                this.value = value;
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Documents;
 using SolvaRio.Commands;
 using SolvaRio.IDParser;
@@ -93,7 +94,7 @@ namespace Scanning4
             foreach (var header in corruptedHeaders)
             {
                 string correctHeader = header.Key;
-                text = header.Value.Aggregate(text, (current, corruptedHeader) => current.Replace(corruptedHeader, correctHeader));
+                text = header.Value.Aggregate(text, (current, corruptedHeader) => Regex.Replace(current, corruptedHeader + @"(?=\d{8})", correctHeader));
             }
             return text;
         }

@@ -32,15 +32,14 @@ namespace SoundexData
             if (Simvols.FirstOrDefault(w => !String.IsNullOrEmpty(s) && "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray().Contains(w)) == '\0')
                 return null;
 
+            char[] codes = s.Skip(1).Where(n => Enc.ContainsKey(n) && !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n)).Select(n => Enc[n].Value).ToArray();
+            codes = codes.Where((c, i) => i == 0 || codes[i - 1] != c).Concat("00").ToArray();
+
             var C = new CharBuffer();
             C.SetChars(new char[] {
                     (char)s.ToCharArray().FirstOrDefault(), 
-                    (char)s.ToCharArray().Where(Char.IsLetter)
-                    .Where(n => !IsOtherChar.Contains(n))
-                    .Where((c, i) => (s.ToCharArray().Length > 2 && i <= 2) || (s.ToCharArray().Length == 2 && i == 1)).FirstOrDefault(), 
-                    (char)s.ToCharArray().Where(Char.IsLetter)
-                    .Where(n => !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n))
-                    .Where((c, i) => (s.ToCharArray().Length > 2 && i == 3) || (s.ToCharArray().Length == 1)).FirstOrDefault()
+                    codes[0], 
+                    codes[1]
                 });
 
             return C;

@@ -19,13 +19,13 @@ namespace SolvaRio.IDParser
             T Copy = new T();
             var membersProperty = (from obj in (from pi in typeof(T).GetProperties()
                                                 where pi.CanWrite
-                                                select (from s in typeof(T).GetProperties()
+                                                select (from s in original.GetType().GetProperties()
                                                         where typeof(T).GetProperty(pi.Name) != null
                                                         && pi.Name == s.Name
                                                         && SmartCopy.CheckProp<T, object>(original, s, ref Copy)
                                                         select pi).FirstOrDefault()).Where(p => p != null) select obj).ToList();
 
-            membersProperty.ForEach(m => m.SetValue(Copy, typeof(T).GetProperty(m.Name).GetValue(original, null), new object[] { }));
+            membersProperty.ForEach(m => m.SetValue(Copy, original.GetType().GetProperty(m.Name).GetValue(original, null), new object[] { }));
             return Copy;
         }
 

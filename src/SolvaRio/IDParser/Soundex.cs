@@ -47,10 +47,8 @@ namespace SolvaRio.IDParser
             ansr = dentalRegex.Replace(ansr, String.Empty);
             ansr = nasalRegex.Replace(ansr, String.Empty);
 
-            int useLen = ansr.Length <= 2 ? 2 : 3;
-
-            String ans_2 = new String(ansr.Take(1).Select(s => SoundexEncodeChar(s)).ToArray()) + ((ansr.Length == 1) ? "00" : Regex.Replace(Regex.Replace(new String(ansr.Substring(1, useLen - 1).Select(w => SoundexEncodeChar(w)).ToArray()), @"0", ""), @"(.)\1+", "$1"));
-            String ans_1 = ans_2 + Soundex.Empty.Substring(0, 4 - ans_2.Length);
+            String ans_2 = ansr.Substring(0, 1) + ((ansr.Length == 1) ? "00" : Regex.Replace(Regex.Replace(new String(ansr.Substring(1).Select(w => SoundexEncodeChar(w)).ToArray()), @"0", ""), @"(.)\1+", "$1"));
+            String ans_1 = (ans_2 + Soundex.Empty).Substring(0, 4);
 
             return (ans_1);
         }
