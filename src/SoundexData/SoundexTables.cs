@@ -32,8 +32,8 @@ namespace SoundexData
             if (Simvols.FirstOrDefault(w => !String.IsNullOrEmpty(s) && "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray().Contains(w)) == '\0')
                 return null;
 
-            char[] codes = s.Skip(1).Where(n => Enc.ContainsKey(n) && !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n)).Select(n => Enc[n].Value).ToArray();
-            codes = codes.Where((c, i) => i == 0 || codes[i - 1] != c).Concat("00").ToArray();
+            char[] consonantCodes = s.Skip(1).Where(n => Enc.ContainsKey(n) && !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n)).Select(n => Enc[n].Value).ToArray();
+            char[] codes = consonantCodes.Where((c, i) => i == 0 || consonantCodes[i - 1] != c).Concat("00").ToArray();
 
             var C = new CharBuffer();
             C.SetChars(new char[] {
