@@ -22,7 +22,7 @@ namespace SolvaRio.IDParser
                                                 select (from s in original.GetType().GetProperties()
                                                         where typeof(T).GetProperty(pi.Name) != null
                                                         && pi.Name == s.Name
-                                                        && SmartCopy.CheckProp<T, object>(original, s, ref Copy)
+                                                        && SmartCopy.CheckProp<T>(original, s, ref Copy)
                                                         select pi).FirstOrDefault()).Where(p => p != null) select obj).ToList();
 
             membersProperty.ForEach(m => m.SetValue(Copy, original.GetType().GetProperty(m.Name).GetValue(original, null), new object[] { }));
@@ -31,10 +31,9 @@ namespace SolvaRio.IDParser
 
         //This property checks different value - skip empty propety
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckProp<T, T1>(Object a, PropertyInfo b, ref T c)
+        private static bool CheckProp<T>(Object source, PropertyInfo property, ref T copy)
         {
-            int flag = 0;
-            return ((flag = b.GetValue(a, null) == null ? 1 : 0) == 1 ? (bool?)false : (bool?)((flag = b.GetValue(a, null).ToString() == String.Empty ? 1 : 0) == 1 ? (bool?)false : (bool?)(typeof(T).GetProperty(b.Name).GetValue(c, null) == null ? (bool?)true : (bool?)(typeof(T).GetProperty(b.Name).GetValue(c, null).ToString() != b.GetValue(a, null).ToString())))).Value;
+            return property.GetValue(source, null) != null && property.GetValue(source, null).ToString() != String.Empty && (typeof(T).GetProperty(property.Name).GetValue(copy, null) == null || typeof(T).GetProperty(property.Name).GetValue(copy, null).ToString() != property.GetValue(source, null).ToString());
         }
 
         static SmartCopy()

@@ -26,43 +26,39 @@ namespace SolvaRio.IDParser
         {
             String UpperPhrase = Phrase.ToUpper();
 
-            String val = SoundexEncode(UpperPhrase);
-            
-            return val;
+            return SoundexEncode(UpperPhrase);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static String SoundexEncode(String a)
+        private static String SoundexEncode(String phrase)
         {
-            String a2 = new String(a.ToUpper().Where(Char.IsLetter).ToArray());
+            String letters = new String(phrase.ToUpper().Where(Char.IsLetter).ToArray());
 
-            Char[] others = "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray();
+            Char[] soundexLetters = "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray();
 
-            if (String.IsNullOrEmpty(a2) || !a2.ToCharArray().Any(w => others.ToList().IndexOf(w) >= 0))
+            if (String.IsNullOrEmpty(letters) || !letters.ToCharArray().Any(w => soundexLetters.ToList().IndexOf(w) >= 0))
                 return Soundex.Empty;
 
-            String ansr = labialRegex.Replace(a2.Substring(0, 1)
-                + new String(labialRegex.Replace(a2, String.Empty).Skip(1).ToArray()), String.Empty);
+            String reduced = labialRegex.Replace(letters.Substring(0, 1)
+                + new String(labialRegex.Replace(letters, String.Empty).Skip(1).ToArray()), String.Empty);
 
-            ansr = dentalRegex.Replace(ansr, String.Empty);
-            ansr = nasalRegex.Replace(ansr, String.Empty);
+            reduced = dentalRegex.Replace(reduced, String.Empty);
+            reduced = nasalRegex.Replace(reduced, String.Empty);
 
-            String ans_2 = ansr.Substring(0, 1) + ((ansr.Length == 1) ? "00" : Regex.Replace(Regex.Replace(new String(ansr.Substring(1).Select(w => SoundexEncodeChar(w)).ToArray()), @"0", ""), @"(.)\1+", "$1"));
-            String ans_1 = (ans_2 + Soundex.Empty).Substring(0, 4);
+            String code = reduced.Substring(0, 1) + ((reduced.Length == 1) ? "00" : Regex.Replace(Regex.Replace(new String(reduced.Substring(1).Select(w => SoundexEncodeChar(w)).ToArray()), @"0", ""), @"(.)\1+", "$1"));
 
-            return (ans_1);
+            return (code + Soundex.Empty).Substring(0, 4);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static Char SoundexEncodeChar(Char s)
+        private static Char SoundexEncodeChar(Char letter)
         {
-            Char[] others = "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray();
-            Char[] vals =   "11112222222233455600000777".ToCharArray();
+            Char[] soundexLetters = "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray();
+            Char[] codes =          "11112222222233455600000777".ToCharArray();
 
-            int index = Array.IndexOf(others, s);
-            Char? val = index >= 0 ? vals[index] : (Char?)null;
+            int index = Array.IndexOf(soundexLetters, letter);
 
-            return val ?? '0';
+            return index >= 0 ? codes[index] : '0';
         }
 
         static Soundex()

@@ -75,15 +75,15 @@ namespace SolvaRio.IDParser
         { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static implicit operator VerificationError(Nautilus.VerificationError AGVerification)
+        public static implicit operator VerificationError(Nautilus.VerificationError verification)
         {
-            VerificationError Tmp = new VerificationError();
-            Tmp._description = AGVerification.Description;
-            Tmp._field = AGVerification.Field;
-            Tmp._isWarning = AGVerification.isWarning;
-            Tmp._wight = AGVerification.Wight;
-            Tmp._typeValidCode = (TypeValidationCode)AGVerification.TypeValidationCode;
-            return Tmp;
+            VerificationError error = new VerificationError();
+            error._description = verification.Description;
+            error._field = verification.Field;
+            error._isWarning = verification.isWarning;
+            error._wight = verification.Wight;
+            error._typeValidCode = (TypeValidationCode)verification.TypeValidationCode;
+            return error;
         }
 
         static VerificationError()
