@@ -33,10 +33,10 @@ namespace AG
         [DataMember]
         public string Address1
         {
-            get { return apc; }
-            set { apc = value; }
+            get { return address1; }
+            set { address1 = value; }
         }
-        private string apc = null;
+        private string address1 = null;
 
         /// <summary>
         /// Address (Line2)
@@ -44,11 +44,11 @@ namespace AG
         [DataMember]
         public string Address2
         {
-            get { return apd; }
+            get { return address2; }
 
-            set { apd = value; }
+            set { address2 = value; }
         }
-        private string apd = null;
+        private string address2 = null;
 
         /// <summary>
         /// Birthdate
@@ -56,10 +56,10 @@ namespace AG
         [DataMember]
         public DateTime? Birthdate
         {
-            get { return this.ape; }
-            set { this.ape = value; }
+            get { return this.birthdate; }
+            set { this.birthdate = value; }
         }
-        private DateTime? ape = null;
+        private DateTime? birthdate = null;
 
         /// <summary>
         /// City
@@ -67,10 +67,10 @@ namespace AG
         [DataMember]
         public string City
         {
-            get { return apf; }
-            set { apf = value; }
+            get { return city; }
+            set { city = value; }
         }
-        private string apf = null;
+        private string city = null;
 
         /// <summary>
         /// DL Class
@@ -78,10 +78,10 @@ namespace AG
         [DataMember]
         public string ClassificationCode
         {
-            get { return apg; }
-            set { apg = value; }
+            get { return classificationCode; }
+            set { classificationCode = value; }
         }
-        private string apg = null;
+        private string classificationCode = null;
 
         /// <summary>
         /// Country abbreviation
@@ -89,10 +89,10 @@ namespace AG
         [DataMember]
         public string Country
         {
-            get { return aph; }
-            set { aph = value; }
+            get { return country; }
+            set { country = value; }
         }
-        private string aph = null;
+        private string country = null;
 
         /// <summary>
         /// Endorsement code
@@ -102,14 +102,14 @@ namespace AG
         {
             get
             {
-                return api;
+                return endorsementsCode;
             }
             set
             {
-                api = value;
+                endorsementsCode = value;
             }
         }
-        string api = null;
+        string endorsementsCode = null;
 
         /// <summary>
         /// Expiration date
@@ -119,14 +119,14 @@ namespace AG
         {
             get
             {
-                return this.apj;
+                return this.expirationDate;
             }
             set
             {
-                this.apj = value;
+                this.expirationDate = value;
             }
         }
-        private DateTime? apj = null;
+        private DateTime? expirationDate = null;
 
         /// <summary>
         /// Eye color code
@@ -136,15 +136,15 @@ namespace AG
         {
             get
             {
-                return apk;
+                return eyeColor;
             }
 
             set
             {
-                apk = value;
+                eyeColor = value;
             }
         }
-        private string apk = null;
+        private string eyeColor = null;
 
         /// <summary>
         /// Name
@@ -154,15 +154,15 @@ namespace AG
         {
             get
             {
-                return apl;
+                return firstName;
             }
 
             set
             {
-                apl = value;
+                firstName = value;
             }
         }
-        private string apl = null;
+        private string firstName = null;
 
         /// <summary>
         /// Name
@@ -172,29 +172,29 @@ namespace AG
         {
             get
             {
-                return apm;
+                return fullName;
             }
             set
             {
-                apm = value;
+                fullName = value;
             }
         }
-        private string apm = null;
+        private string fullName = null;
 
         [DataMember]
         public string Gender
         {
             get
             {
-                return apn;
+                return gender;
             }
 
             set
             {
-                apn = value;
+                gender = value;
             }
         }
-        private string apn = null;
+        private string gender = null;
 
         /// <summary>
         /// Hair color
@@ -204,14 +204,14 @@ namespace AG
         {
             get
             {
-                return apo;
+                return hairColor;
             }
             set
             {
-                apo = value;
+                hairColor = value;
             }
         }
-        private string apo = null;
+        private string hairColor = null;
 
         /// <summary>
         /// Height
@@ -221,23 +221,23 @@ namespace AG
         {
             get
             {
-                return app;
+                return height;
             }
 
             set
             {
-                this.app = value;
+                this.height = value;
             }
         }
-        private string app = null;
+        private string height = null;
 
         [DataMember]
         public string IIN
         {
-            get { return apq; }
-            set { apq = value; }
+            get { return iin; }
+            set { iin = value; }
         }
-        private string apq = null;
+        private string iin = null;
         
         /// <summary>
         /// Issue Date
@@ -247,30 +247,30 @@ namespace AG
         {
             get
             {
-                return this.apr;
+                return this.issueDate;
             }
 
             set
             {
-                this.apr = value;
+                this.issueDate = value;
             }
         }
-        private DateTime? apr = null;
+        private DateTime? issueDate = null;
 
         [DataMember]
         public string IssuedBy
         {
             get
             {
-                return aps;
+                return issuedBy;
             }
 
             set
             {
-                aps = value;
+                issuedBy = value;
             }
         }
-        private string aps = null;
+        private string issuedBy = null;
 
         /// <summary>
         /// State code
@@ -280,15 +280,15 @@ namespace AG
         {
             get
             {
-                return apt;
+                return jurisdictionCode;
             }
 
             set
             {
-                apt = value;
+                jurisdictionCode = value;
             }
         }
-        private string apt = null;
+        private string jurisdictionCode = null;
 
         /// <summary>
         /// Name
@@ -298,14 +298,14 @@ namespace AG
         {
             get
             {
-                return apu;
+                return lastName;
             }
             set
             {
-                apu = value;
+                lastName = value;
             }
         }
-        private string apu = null;
+        private string lastName = null;
 
 
         /// <summary>
@@ -314,10 +314,10 @@ namespace AG
         [DataMember]
         public string LicenseNumber
         {
-            get { return apv; }
-            set { apv = value; }
+            get { return licenseNumber; }
+            set { licenseNumber = value; }
         }
-        private string apv = null;
+        private string licenseNumber = null;
 
         /// <summary>
         /// Name
@@ -327,14 +327,14 @@ namespace AG
         {
             get
             {
-                return apw;
+                return middleName;
             }
             set
             {
-                apw = value;
+                middleName = value;
             }
         }
-        private string apw = null;
+        private string middleName = null;
 
         /// <summary>
         /// Name prefix
@@ -344,15 +344,15 @@ namespace AG
         {
             get
             {
-                return apx;
+                return namePrefix;
             }
 
             set
             {
-                apx = value;
+                namePrefix = value;
             }
         }
-        private string apx = null;
+        private string namePrefix = null;
 
         /// <summary>
         /// Name suffix
@@ -362,15 +362,15 @@ namespace AG
         {
             get
             {
-                return apy;
+                return nameSuffix;
             }
 
             set
             {
-                apy = value;
+                nameSuffix = value;
             }
         }
-        private string apy = null;
+        private string nameSuffix = null;
 
         /// <summary>
         /// Address (if outside of the U.S. this field will contain the locality, post code, and country code)
@@ -380,15 +380,15 @@ namespace AG
         {
             get
             {
-                return apz;
+                return postalBox;
             }
 
             set
             {
-                apz = value;
+                postalBox = value;
             }
         }
-        private string apz = null;
+        private string postalBox = null;
 
         /// <summary>
         /// ZIP code
@@ -398,15 +398,15 @@ namespace AG
         {
             get
             {
-                return aqa;
+                return postalCode;
             }
 
             set
             {
-                aqa = value;
+                postalCode = value;
             }
         }
-        private string aqa = null;
+        private string postalCode = null;
 
         /// <summary>
         /// Race
@@ -416,15 +416,15 @@ namespace AG
         {
             get
             {
-                return aqb;
+                return race;
             }
 
             set
             {
-                aqb = value;
+                race = value;
             }
         }
-        private string aqb = null;
+        private string race = null;
 
         /// <summary>
         /// Restriction code
@@ -432,10 +432,10 @@ namespace AG
         [DataMember]
         public string RestrictionCode
         {
-            get { return aqc; }
-            set { aqc = value; }
+            get { return restrictionCode; }
+            set { restrictionCode = value; }
         }
-        private string aqc = null;
+        private string restrictionCode = null;
 
         /// <summary>
         /// The AAMVA specification revision supported by the license.
@@ -443,11 +443,11 @@ namespace AG
         [DataMember]
         public string Specification
         {
-            get { return aqd; }
+            get { return specification; }
 
-            set { aqd = value; }
+            set { specification = value; }
         }
-        private string aqd = null;
+        private string specification = null;
 
         /// <summary>
         /// Weight (kilograms)
@@ -457,15 +457,15 @@ namespace AG
         {
             get
             {
-                return aqe;
+                return weightKG;
             }
 
             set
             {
-                aqe = value;
+                weightKG = value;
             }
         }
-        private string aqe = null;
+        private string weightKG = null;
 
         /// <summary>
         /// Weight (pounds)
@@ -473,10 +473,10 @@ namespace AG
         [DataMember]
         public string WeightLBS
         {
-            get { return aqf; }
-            set { aqf = value; }
+            get { return weightLBS; }
+            set { weightLBS = value; }
         }
-        private string aqf = null;
+        private string weightLBS = null;
 
         /// <summary>
         /// Parser ID
@@ -484,25 +484,25 @@ namespace AG
         [DataMember]
         public string ParserId
         {
-            get { return aqg; }
-            set { aqg = value; }
+            get { return parserId; }
+            set { parserId = value; }
         }
-        private string aqg = null;
+        private string parserId = null;
 
         [DataMember]
         public string CountryCode
         {
-            get { return aqh; }
-            set { aqh = value; }
+            get { return countryCode; }
+            set { countryCode = value; }
         }
-        private string aqh = null;
+        private string countryCode = null;
 
         [DataMember]
         public string DocumentType
         {
-            get { return aqi; }
-            set { aqi = value; }
+            get { return documentType; }
+            set { documentType = value; }
         }
-        private string aqi = null;
+        private string documentType = null;
 	}
 }

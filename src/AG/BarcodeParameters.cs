@@ -23,9 +23,9 @@ namespace AG
             LicenseManager.Validate(typeof(BarcodeParameters));
         }
 
-        public static implicit operator BarcodeParameters(SolvaRio.IDParser.BarcodeParameters IDSBCParams)
+        public static implicit operator BarcodeParameters(SolvaRio.IDParser.BarcodeParameters parameters)
         {
-            return new BarcodeParameters(){ ParserParameters = IDSBCParams };
+            return new BarcodeParameters(){ ParserParameters = parameters };
         }
 
         public BarcodeParameters()
@@ -33,9 +33,9 @@ namespace AG
             ParserParameters = new SolvaRio.IDParser.BarcodeParameters();
         }
 
-        public BarcodeParameters(string serie, int size, int rowsUmber, int columnsNUmber, string country)
+        public BarcodeParameters(string serie, int size, int rows, int columns, string country)
         {
-            ParserParameters = new SolvaRio.IDParser.BarcodeParameters(serie, size, rowsUmber, columnsNUmber, country);
+            ParserParameters = new SolvaRio.IDParser.BarcodeParameters(serie, size, rows, columns, country);
         }
 
         public string Serie

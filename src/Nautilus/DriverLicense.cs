@@ -23,7 +23,7 @@ namespace Nautilus
 
         private int _reservedValue;
 
-        public static implicit operator DriverLicense(SolvaRio.IDParser.DriverLicense AGdriverLicense)
+        public static implicit operator DriverLicense(SolvaRio.IDParser.DriverLicense driverLicense)
         {
             return null;
         }

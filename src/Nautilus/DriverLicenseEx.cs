@@ -45,7 +45,7 @@ namespace Nautilus
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static implicit operator DriverLicenseEx(SolvaRio.IDParser.DriverLicenseEx IDSDriverLicenseEx)
+        public static implicit operator DriverLicenseEx(SolvaRio.IDParser.DriverLicenseEx driverLicenseEx)
         {
             return null;
         }

@@ -17,7 +17,7 @@ namespace Nautilus
         internal SolvaRio.IDParser.SaveResult wrappedResult;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static implicit operator SaveResult(SolvaRio.IDParser.SaveResult IDSSaveResult)
+        public static implicit operator SaveResult(SolvaRio.IDParser.SaveResult saveResult)
         {
             return null;
         }

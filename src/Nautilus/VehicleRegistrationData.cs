@@ -8,9 +8,9 @@ namespace Nautilus
     [Obsolete("Use SolvaRio.IDParser.IDriverLicense")]
     public class VehicleRegistrationData
     {
-        SolvaRio.IDParser.VehicleRegistrationData IDSVehicleRegistration;
+        SolvaRio.IDParser.VehicleRegistrationData wrappedRegistration;
 
-        public static implicit operator VehicleRegistrationData(SolvaRio.IDParser.VehicleRegistrationData IDSVehicleRefInfo)
+        public static implicit operator VehicleRegistrationData(SolvaRio.IDParser.VehicleRegistrationData vehicleRegistrationData)
         {
 
             return null;
@@ -153,7 +153,7 @@ namespace Nautilus
     {
         internal SolvaRio.IDParser.VerificationError sourceError;
 
-        public static implicit operator VerificationError(SolvaRio.IDParser.VerificationError IDSVerification)
+        public static implicit operator VerificationError(SolvaRio.IDParser.VerificationError verification)
         {
 
             return null;

@@ -1,5 +1,5 @@
 namespace App.Parsing2 {
-    using kp = global::LicenseGuard;
+    using LicenseGuard = global::LicenseGuard.LicenseGuard;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
@@ -20,7 +20,7 @@ namespace App.Parsing2 {
         
         private static bool validateAllTypes = true;
         
-        internal static readonly string banner = kp.LicenseGuard.hmn(40026);
+        internal static readonly string banner = LicenseGuard.hmn(40026);
         
         private static readonly List<Models.ParserInfo> supportedDocuments;
         
@@ -33,7 +33,7 @@ namespace App.Parsing2 {
         
         public static bool validationEnabled = true;
         
-        private static List<string> readers = new List<string>() { kp.LicenseGuard.hmn(40118), kp.LicenseGuard.hmn(40166), kp.LicenseGuard.hmn(40218), kp.LicenseGuard.hmn(40252), kp.LicenseGuard.hmn(40322), kp.LicenseGuard.hmn(40346), kp.LicenseGuard.hmn(40400), kp.LicenseGuard.hmn(40432) };
+        private static List<string> readers = new List<string>() { LicenseGuard.hmn(40118), LicenseGuard.hmn(40166), LicenseGuard.hmn(40218), LicenseGuard.hmn(40252), LicenseGuard.hmn(40322), LicenseGuard.hmn(40346), LicenseGuard.hmn(40400), LicenseGuard.hmn(40432) };
         
         private static SolvaRio.IDParser.ParserType successfulParserType;
         
