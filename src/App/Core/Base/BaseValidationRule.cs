@@ -46,7 +46,7 @@ namespace App.Core.Base
 
         public virtual PersonName GetPersonName(string keyValue)
         {
-            return Licensing.Set13.LicenseNameParser.ParseNameInfo(keyValue);
+            return NameParsing.LicenseNameParser.ParseNameInfo(keyValue);
         }
     }
 }
