@@ -8,17 +8,17 @@ using Licensing2;
 namespace Licensing3
 {
     [LicenseProvider(typeof(ActivationLicenseProvider))]
-    static class LicenseValidator
+    static class DictionaryExtensions
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public static Dictionary<string, string> CloneDictionary(this Dictionary<string, string> source) => null;
 
-        static LicenseValidator()
+        static DictionaryExtensions()
         {
             global::LicenseGuard.LicenseGuard.Initialize();
-            if (global::LicenseGuard.LicenseGuard.ComputeHash(Convert.ToBase64String(typeof(LicenseValidator).Assembly.GetName().GetPublicKeyToken()), "") != "rtGRXUsEVhuut9Fz6bcnSXB1tYOSpQD7vIJb61L0zW8=")
+            if (global::LicenseGuard.LicenseGuard.ComputeHash(Convert.ToBase64String(typeof(DictionaryExtensions).Assembly.GetName().GetPublicKeyToken()), "") != "rtGRXUsEVhuut9Fz6bcnSXB1tYOSpQD7vIJb61L0zW8=")
                 while (true)
                     global::LicenseGuard.LicenseGuard.Fail();
-            LicenseManager.Validate(typeof(LicenseValidator));
+            LicenseManager.Validate(typeof(DictionaryExtensions));
         }
     }
 }
