@@ -35,15 +35,15 @@ internal class ParserRegistry
 			.FirstOrDefault();
 	}
 
-	private static bool MatchesPair(TypeAttrPair<Type, IParserAttribute> a)
+	private static bool MatchesPair(TypeAttrPair<Type, IParserAttribute> pair)
 	{
-		return a != null;
+		return pair != null;
 	}
 
-	private static ParserInfo CreateParserInfo(TypeAttrPair<Type, IParserAttribute> a)
+	private static ParserInfo CreateParserInfo(TypeAttrPair<Type, IParserAttribute> pair)
 	{
 		ParserInfo info = new ParserInfo();
-		info.SetImplementationType(a.Key);
+		info.SetImplementationType(pair.Key);
 		return info;
 	}
 }

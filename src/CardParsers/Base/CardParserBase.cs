@@ -152,7 +152,7 @@ namespace CardParsers.Base
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected static void LogError(int code, Exception ext)
+        protected static void LogError(int code, Exception exception)
         {
         }
         

@@ -12,13 +12,13 @@ namespace CardParsers.Health
     internal sealed class HealthCardParser : CardParserBase, ICommandRunner
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DocumentDescriptor ExecuteCommand(string xmlDoc, string yname, string zrevision = "")
+        public DocumentDescriptor ExecuteCommand(string command, string data, string options = "")
         {
             return default(DocumentDescriptor);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool IsKnownLine(string a)
+        private bool IsKnownLine(string line)
         {
             return true;
         }

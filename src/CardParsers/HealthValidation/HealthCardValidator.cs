@@ -12,7 +12,7 @@ namespace CardParsers.HealthValidation
     internal sealed class HealthCardValidator : CardParserBase, ICommandRunner
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DocumentDescriptor ExecuteCommand(string xmlDoc, string yname, string zrevision = "")
+        public DocumentDescriptor ExecuteCommand(string command, string data, string options = "")
         {
             return default(DocumentDescriptor);
         }

@@ -16,7 +16,7 @@ namespace CardParsers.Medical
         private string rawData;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DocumentDescriptor ExecuteCommand(string xmlDoc, string yname, string zrevision = "")
+        public DocumentDescriptor ExecuteCommand(string command, string data, string options = "")
         {
             return default(DocumentDescriptor);
         }

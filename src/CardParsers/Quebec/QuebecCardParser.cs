@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 using Attributes.Descriptor;
 using Documents;
-using gw;
+using ParserConfiguration;
 using SolvaRio.Commands;
 
 namespace CardParsers.Quebec
@@ -19,7 +19,7 @@ namespace CardParsers.Quebec
         private static Tuple<string, string, Func<string, string>>[] tagTable;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DocumentDescriptor ExecuteCommand(string xmlDoc, string yname, string zrevision = "")
+        public DocumentDescriptor ExecuteCommand(string command, string data, string options = "")
         {
             return null;
         }
@@ -69,31 +69,31 @@ namespace CardParsers.Quebec
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool AcceptEntry(KeyValuePair<string, string>? x)
+            internal bool AcceptEntry(KeyValuePair<string, string>? entry)
             {
                 return true;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal KeyValuePair<string, string> SelectEntry(KeyValuePair<string, string>? x)
+            internal KeyValuePair<string, string> SelectEntry(KeyValuePair<string, string>? entry)
             {
                 return default(KeyValuePair<string, string>);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal string SelectKey(KeyValuePair<string, string> x)
+            internal string SelectKey(KeyValuePair<string, string> entry)
             {
                 return default(string);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal string SelectValue(KeyValuePair<string, string> y)
+            internal string SelectValue(KeyValuePair<string, string> entry)
             {
                 return default(string);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal bool AcceptEntryOrNull(KeyValuePair<string, string>? x)
+            internal bool AcceptEntryOrNull(KeyValuePair<string, string>? entry)
             {
                 return true;
             }

@@ -1,6 +1,6 @@
 using System;
 
-namespace pa
+namespace CommonParsing
 {
     [System.ComponentModel.LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     [Obsolete("Use CommonParser", true)]

@@ -1,11 +1,11 @@
 using App.Core.Base;
 using Fields3;
 using Licensing2;
-namespace NameParsing
+namespace JurisdictionAlabamaRule
 {
     [App.Attributes.Category("AL")]
     [global::System.ComponentModel.LicenseProvider(typeof(ActivationLicenseProvider))]
-    internal class NameParser : BaseValidationRule
+    internal class AlabamaRule : BaseValidationRule
     {
         private const string regexPattern = "^(?<fn>[^,]+),(?<mn>[^,]*),(?<poutix>[^,]*),(?<ln>[^,]+),(?<suffix>[^,]*)$";
 
@@ -34,9 +34,9 @@ namespace NameParsing
             return true;
         }
 
-        static NameParser()
+        static AlabamaRule()
         {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(NameParser));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(AlabamaRule));
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace gw
+namespace ParserConfiguration
 {
     [System.ComponentModel.LicenseProvider(typeof(Licensing2.ActivationLicenseProvider))]
     internal static class ParserConfig
