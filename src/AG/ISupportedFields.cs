@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using System.Management;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Security.Permissions;

@@ -15,9 +15,9 @@ namespace CharBuffers
             return letter;
         }
 
-        public void SetChar(char a)
+        public void SetChar(char value)
         {
-            letter = a;
+            letter = value;
         }
 
         public char[] GetChars()
@@ -25,9 +25,9 @@ namespace CharBuffers
             return codes;
         }
 
-        public void SetChars(char[] a)
+        public void SetChars(char[] value)
         {
-            codes = a;
+            codes = value;
         }
 
         public IEnumerable<char> AsEnumerable()

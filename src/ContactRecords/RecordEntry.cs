@@ -12,9 +12,9 @@ Please Contact CYVORIA if you have received this message as your contract is exp
 
         internal bool isRenewed;
 
-        internal ch.RegionInfo region;
+        internal RegionInfo region;
 
-        internal fh.ValidationResult outcome;
+        internal Results.ValidationResult outcome;
 
         internal string Reference()
         {

@@ -15,9 +15,9 @@ namespace DocumentHeaders
             return _issuingJurisdiction;
         }
 
-        public void SetIssuingJurisdiction(string a)
+        public void SetIssuingJurisdiction(string value)
         {
-            _issuingJurisdiction = a;
+            _issuingJurisdiction = value;
         }
 
         public string DocumentType

@@ -14,7 +14,7 @@ namespace DocumentModel
         /// <summary>
         /// Returns the date that the value holds, or null when the value is not such a date.
         /// </summary>
-        internal DateTime? CheckExtraAddres(string value)
+        internal DateTime? ParseDate(string value)
         {
             DateTime date;
             return DateTime.TryParseExact(value, Formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : (DateTime?)null;

@@ -40,9 +40,9 @@ namespace DocumentModel
             return _iin;
         }
 
-        public void SetIinValue(string a)
+        public void SetIinValue(string value)
         {
-            _iin = a;
+            _iin = value;
         }
 
         public string GetNameValue()
@@ -50,9 +50,9 @@ namespace DocumentModel
             return _name;
         }
 
-        public void SetNameValue(string a)
+        public void SetNameValue(string value)
         {
-            _name = a;
+            _name = value;
         }
 
         public string GetCountryValue()
@@ -60,9 +60,9 @@ namespace DocumentModel
             return _country;
         }
 
-        public void SetCountryValue(string a)
+        public void SetCountryValue(string value)
         {
-            _country = a;
+            _country = value;
         }
 
         public string Country { get; set; }
@@ -72,9 +72,9 @@ namespace DocumentModel
             return JurisdictionCodes;
         }
 
-        public void SetSections(List<VersionInfo> a)
+        public void SetSections(List<VersionInfo> value)
         {
-            JurisdictionCodes = a;
+            JurisdictionCodes = value;
         }
 
         public Dictionary<string, bool> GetFlags()
@@ -82,9 +82,9 @@ namespace DocumentModel
             return CustomCodes;
         }
 
-        public void SetFlags(Dictionary<string, bool> a)
+        public void SetFlags(Dictionary<string, bool> value)
         {
-            CustomCodes = a;
+            CustomCodes = value;
         }
 
         public List<string> ClassificationCodes { get; set; }
@@ -97,9 +97,9 @@ namespace DocumentModel
             return _classificationCodes;
         }
 
-        public void SetClassificationCodeBuffer(List<string> a)
+        public void SetClassificationCodeBuffer(List<string> value)
         {
-            _classificationCodes = a;
+            _classificationCodes = value;
         }
 
         public List<string> GetRestrictionCodeBuffer()
@@ -107,9 +107,9 @@ namespace DocumentModel
             return _restrictionCodes;
         }
 
-        public void SetRestrictionCodeBuffer(List<string> a)
+        public void SetRestrictionCodeBuffer(List<string> value)
         {
-            _restrictionCodes = a;
+            _restrictionCodes = value;
         }
 
         public int GetFieldCount()
@@ -117,9 +117,9 @@ namespace DocumentModel
             return _fieldCount;
         }
 
-        public void SetFieldCount(int a)
+        public void SetFieldCount(int value)
         {
-            _fieldCount = a;
+            _fieldCount = value;
         }
 
 
@@ -127,44 +127,44 @@ namespace DocumentModel
 
 
         //detect name jurisdiction code value (2 char)
-        private bool PriveCorrctlyPostalCode(string codeValue)
+        private bool IsKnownJurisdictionCode(string codeValue)
         {
             return this.GetSections().Exists(p => p.Value == codeValue);
         }
 
-        internal ResultOfCheckPostalCode CheckPostalCode(string dblValue)
+        internal ResultOfCheckPostalCode CheckPostalCode(string value)
         {
             //Soundex as CustomerUSCodeList
-            ResultOfCheckPostalCode Result = new ResultOfCheckPostalCode();
-            Func<int, bool> detecyion_realize =  (p) => { if (this.GetFlags() == null && p == 0) return true; 
+            ResultOfCheckPostalCode result = new ResultOfCheckPostalCode();
+            Func<int, bool> flagsMatch =  (p) => { if (this.GetFlags() == null && p == 0) return true; 
                                                             return ((this.GetFlags().FirstOrDefault().Value ? 1 : 0) == p || this.GetFlags().Count == p);
                                                         };
 
             //detect external adtes
-            JurisdictionDefinedSubfieldDates add = new JurisdictionDefinedSubfieldDates();
-            if(add.CheckExtraAddres(dblValue) != null ) return null; //hold by extra addres
+            JurisdictionDefinedSubfieldDates subfieldDates = new JurisdictionDefinedSubfieldDates();
+            if(subfieldDates.ParseDate(value) != null ) return null; //hold by extra addres
 
 
             //ClassificationCodes dispute
-            if (!string.IsNullOrEmpty(dblValue) && dblValue.Length >= 10)
+            if (!string.IsNullOrEmpty(value) && value.Length >= 10)
                 if (!string.IsNullOrEmpty(this.Name))
                 {
-                    String _Soundex = Soundex.Generate(this.Name);
+                    String soundex = Soundex.Generate(this.Name);
 
-                    if ((_Soundex == dblValue.ToString()) && PriveCorrctlyPostalCode(this.IIN))
-                        Result.isRem = true;
+                    if ((soundex == value) && IsKnownJurisdictionCode(this.IIN))
+                        result.isRem = true;
                     else
                     {
-                        if (_Soundex == dblValue.ToString().Substring(0, 4))
-                            if (detecyion_realize(0))
+                        if (soundex == value.Substring(0, 4))
+                            if (flagsMatch(0))
                             {
-                                Result.isExist = false;
-                                return Result;
+                                result.isExist = false;
+                                return result;
                             }
                             else
                             {
-                                Result.isRem = true;
-                                return Result;
+                                result.isRem = true;
+                                return result;
                             }
 
                         Boolean resultOfSoundex = false;
@@ -182,55 +182,55 @@ namespace DocumentModel
                             if (resultOfSoundex) break;
 
                             if (this.GetFlags() == null && generation == 0)
-                                if (_Soundex == dblValue.ToString())
+                                if (soundex == value)
                                     resultOfSoundex = true;
                                 else
                                     continue;
 
-                            if (!string.IsNullOrEmpty(dblValue))
+                            if (!string.IsNullOrEmpty(value))
                                 if (this.Name.Contains(' '))
-                                    _Soundex = generation < this.Name.Split(' ').Length ? Soundex.Generate(this.Name.Split(' ')[generation]) : null;
+                                    soundex = generation < this.Name.Split(' ').Length ? Soundex.Generate(this.Name.Split(' ')[generation]) : null;
                                 else
                                     if (this.GetFlags() == null || this.GetFlags().Count <= 1)
-                                        _Soundex = generation < this.Name.Split(',').Length ? Soundex.Generate(this.Name.Split(',')[generation]) : null;
+                                        soundex = generation < this.Name.Split(',').Length ? Soundex.Generate(this.Name.Split(',')[generation]) : null;
                                     else
-                                        _Soundex = generation < this.GetFlags().Count ? Soundex.Generate(this.GetFlags().ElementAt(generation).Key) : null;
+                                        soundex = generation < this.GetFlags().Count ? Soundex.Generate(this.GetFlags().ElementAt(generation).Key) : null;
                                     
-                            if (dblValue.Length != null && dblValue.Length >= 4 && _Soundex != null)
-                                if (_Soundex == dblValue.ToString().Substring(0, 4))
+                            if (value.Length >= 4 && soundex != null)
+                                if (soundex == value.Substring(0, 4))
                                     resultOfSoundex = true;
                         }
 
-                        if (!!string.IsNullOrEmpty(dblValue) || (!string.IsNullOrEmpty(dblValue) && !resultOfSoundex))
+                        if (string.IsNullOrEmpty(value) || (!string.IsNullOrEmpty(value) && !resultOfSoundex))
                         {
                             if (string.IsNullOrEmpty(this.Name))
                                 return null;
 
-                            Result.isRem = true;
-                            ResultOfCheckPostalCode NotExist = new ResultOfCheckPostalCode();
+                            result.isRem = true;
+                            ResultOfCheckPostalCode notExist = new ResultOfCheckPostalCode();
 
-                            if (NotExist.isExist == true)
+                            if (notExist.isExist == true)
                                 return null;
 
-                            NotExist.isExist = false;
+                            notExist.isExist = false;
 
-                            var nameSpl = Name.Trim().Split(' ');
-                            Array.Reverse(nameSpl);
+                            var nameParts = Name.Trim().Split(' ');
+                            Array.Reverse(nameParts);
 
-                            string src = this.GetFlags() == null ? nameSpl.First() + nameSpl.ElementAtOrDefault(1) : this.GetFlags().ElementAtOrDefault(1).Key + this.GetFlags().ElementAtOrDefault(0).Key;
-                            NotExist._soundexCode = Soundex.Generate(src);
+                            string src = this.GetFlags() == null ? nameParts.First() + nameParts.ElementAtOrDefault(1) : this.GetFlags().ElementAtOrDefault(1).Key + this.GetFlags().ElementAtOrDefault(0).Key;
+                            notExist._soundexCode = Soundex.Generate(src);
 
-                            return NotExist;
+                            return notExist;
                         }
                         else if (!resultOfSoundex)
                         {
-                            Result.isGuilty = true;
-                            Result._soundexSearch = _Soundex;
+                            result.isGuilty = true;
+                            result._soundexSearch = soundex;
                         }
                     }
                 }
 
-            return Result;
+            return result;
         }
 
 

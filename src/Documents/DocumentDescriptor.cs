@@ -25,11 +25,11 @@ internal class DocumentDescriptor : DocumentBase
 
 	internal int pageCount;
 
-	public DocumentDescriptor(DriverLicenseParser idSetup, string[] orderedProccesedInput, string[] orderedRawInput)
+	public DocumentDescriptor(DriverLicenseParser spec, string[] requiredFields, string[] optionalFields)
 	{
-		SetSpec(idSetup);
-		SetRequiredFields(orderedProccesedInput);
-		SetOptionalFields(orderedRawInput);
+		SetSpec(spec);
+		SetRequiredFields(requiredFields);
+		SetOptionalFields(optionalFields);
 	}
 
 	public static implicit operator DriverLicenseParser(DocumentDescriptor parserResult)
@@ -37,9 +37,9 @@ internal class DocumentDescriptor : DocumentBase
 		return parserResult.spec;
 	}
 
-	public static implicit operator DocumentDescriptor(ParserConfiguration2 idenityDoc)
+	public static implicit operator DocumentDescriptor(ParserConfiguration2 configuration)
 	{
-		return new DocumentDescriptor(idenityDoc.GetSpec(), idenityDoc.GetRequiredFields(), idenityDoc.GetOptionalFields());
+		return new DocumentDescriptor(configuration.GetSpec(), configuration.GetRequiredFields(), configuration.GetOptionalFields());
 	}
 
 	public DriverLicenseParser GetSpec()

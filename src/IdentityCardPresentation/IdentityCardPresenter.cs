@@ -332,7 +332,7 @@ namespace IdentityCardPresentation
         [DataMember]
         public IDCardField<bool?> Veteran { get; }
 
-        public da.FieldMetadata GetFieldMeta()
+        public FieldMetadata GetFieldMeta()
         {
             return null;
         }

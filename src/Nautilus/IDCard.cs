@@ -1,4 +1,3 @@
-using System.Management;
 using System.ComponentModel;
 using Licensing2;
 using System;

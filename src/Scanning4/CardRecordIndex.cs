@@ -11,16 +11,16 @@ namespace Scanning4
 {
     internal class CardRecordIndex
     {
-        static readonly List<CardEntry> _emptyFields = new List<CardEntry>(GetEmptyFields());
+        static readonly List<CardEntry> _parsers = new List<CardEntry>(CreateParsers());
 
         static CardRecordIndex()
         {
-            _emptyFields.Sort();
+            _parsers.Sort();
         }
 
-        static IEnumerable<CardEntry> GetEmptyFields()
+        static IEnumerable<CardEntry> CreateParsers()
         {
-            IEnumerable<CardEntry> fields = Assembly.GetExecutingAssembly().GetTypes()
+            return Assembly.GetExecutingAssembly().GetTypes()
                 .Select(type => new { type, attrib = (IParserAttribute)type.GetCustomAttributes(typeof(IParserAttribute), true).SingleOrDefault() })
                 .Where(item => item.attrib != null)
                 .Select(item => new { item, parser = (ICommandRunner)Activator.CreateInstance(item.type) })
@@ -32,7 +32,6 @@ namespace Scanning4
                     entry.Version = item.item.attrib.Version;
                     return entry;
                 });
-            return fields;
         }
 
         #region Public members
@@ -47,7 +46,7 @@ namespace Scanning4
             string normalizedText = NormalizeHeaders(rawText);
             string scannedText = rawText;
 
-            var candidates = from pi in _emptyFields
+            var candidates = from pi in _parsers
                              let result = pi.GetRecord().ExecuteCommand(string.Empty, normalizedText) ?? pi.GetRecord().ExecuteCommand(string.Empty, scannedText)
                              where result != null
                              orderby pi.GetPriority()
@@ -67,7 +66,7 @@ namespace Scanning4
             string normalizedText = NormalizeHeaders(rawText);
             string scannedText = rawText;
 
-            var candidates = from pi in _emptyFields
+            var candidates = from pi in _parsers
                              let result = pi.GetRecord().ExecuteCommand(string.Empty, normalizedText) ?? pi.GetRecord().ExecuteCommand(string.Empty, scannedText)
                              where result is AamvaCard
                              orderby pi.GetPriority()

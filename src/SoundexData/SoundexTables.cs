@@ -11,38 +11,38 @@ namespace SoundexData
     [LicenseProvider(typeof(ActivationLicenseProvider))]
     static class SoundexTables
     {
-        private static readonly Dictionary<char, char?> Enc = new Dictionary<char, char?> { 
+        private static readonly Dictionary<char, char?> EncodingTable = new Dictionary<char, char?> { 
             { 'B', '1' }, { 'F', '1' }, { 'P', '1' }, { 'V', '1' }, { 'C', '2' }, { 'G', '2' }, { 'J', '2' }, { 'K', '2' },
             {'Q', '2'},{'S', '2'},{'X', '2'},{'Z', '2'},{'D', '3'},{'T', '3'},{'L', '4'},{'M', '5'}, {'N', '5'},{'R', '6'}, { 'A', null }, { 'E', null }, { 'I', null }, { 'O', null }, { 'U', null }, { 'H', null }, { 'W', null }, { 'Y', null }
         };
 
-        private static List<char> IsVowellFromEncode = new List<char> { 'A', 'E', 'I', 'O', 'U' };
+        private static List<char> Vowels = new List<char> { 'A', 'E', 'I', 'O', 'U' };
 
-        private static List<char> IsOtherChar = new List<char> { 'H', 'W', 'Y' };
+        private static List<char> IgnoredLetters = new List<char> { 'H', 'W', 'Y' };
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static CharBuffer? ToSoundexBuffer(this string a)
+        public static CharBuffer? ToSoundexBuffer(this string word)
         {
-            if (string.IsNullOrEmpty(a)) return null;
+            if (string.IsNullOrEmpty(word)) return null;
 
-            var s = new string(a.ToUpper().Where(Char.IsLetter).ToArray());
+            var letters = new string(word.ToUpper().Where(Char.IsLetter).ToArray());
 
-            List<char> Simvols = s.ToCharArray().Distinct().ToList();
+            List<char> distinctLetters = letters.ToCharArray().Distinct().ToList();
 
-            if (Simvols.FirstOrDefault(w => !String.IsNullOrEmpty(s) && "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray().Contains(w)) == '\0')
+            if (distinctLetters.FirstOrDefault(w => !String.IsNullOrEmpty(letters) && "BFPVCGJKQSXZDTLMNRAEIOUHWY".ToCharArray().Contains(w)) == '\0')
                 return null;
 
-            char[] consonantCodes = s.Skip(1).Where(n => Enc.ContainsKey(n) && !IsVowellFromEncode.Contains(n) && !IsOtherChar.Contains(n)).Select(n => Enc[n].Value).ToArray();
+            char[] consonantCodes = letters.Skip(1).Where(n => EncodingTable.ContainsKey(n) && !Vowels.Contains(n) && !IgnoredLetters.Contains(n)).Select(n => EncodingTable[n].Value).ToArray();
             char[] codes = consonantCodes.Where((c, i) => i == 0 || consonantCodes[i - 1] != c).Concat("00").ToArray();
 
-            var C = new CharBuffer();
-            C.SetChars(new char[] {
-                    (char)s.ToCharArray().FirstOrDefault(), 
+            var buffer = new CharBuffer();
+            buffer.SetChars(new char[] {
+                    letters.ToCharArray().FirstOrDefault(), 
                     codes[0], 
                     codes[1]
                 });
 
-            return C;
+            return buffer;
         }
 
         static SoundexTables()

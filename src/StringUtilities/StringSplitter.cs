@@ -9,23 +9,23 @@ namespace StringUtilities
     [LicenseProvider(typeof(ActivationLicenseProvider))]
     internal class StringSplitter
     {
-        public static List<string> SplitOnDelimiter(string a, char b, params char[] additionalTrimChars)
+        public static List<string> SplitOnDelimiter(string text, char delimiter, params char[] additionalTrimChars)
         {
-            if (string.IsNullOrEmpty(a))
+            if (string.IsNullOrEmpty(text))
                 return new List<string>();
 
-            return a.Split(b)
+            return text.Split(delimiter)
                     .Select(p => p.Trim().Trim(additionalTrimChars ?? new char[0]).Trim())
                     .Where(p => p.Length > 0)
                     .ToList();
         }
 
-        public static List<string> SplitTrimmed(string a, params char[] additionalTrimChars)
+        public static List<string> SplitTrimmed(string text, params char[] additionalTrimChars)
         {
-            if (string.IsNullOrEmpty(a))
+            if (string.IsNullOrEmpty(text))
                 return new List<string>();
 
-            return a.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
+            return text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
                     .Select(p => p.Trim().Trim(additionalTrimChars ?? new char[0]).Trim())
                     .Where(p => p.Length > 0)
                     .ToList();

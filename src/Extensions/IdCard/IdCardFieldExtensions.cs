@@ -60,7 +60,7 @@ namespace Extensions.IdCard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static string NormalizeSuffix(this string a)
+        internal static string NormalizeSuffix(this string value)
         {
             return default(string);
         }

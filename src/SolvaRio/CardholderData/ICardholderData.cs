@@ -1,5 +1,3 @@
-using System.Web.Services.Description;
-
 namespace SolvaRio.CardholderData
 {
     /// <summary>

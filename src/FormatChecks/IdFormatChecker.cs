@@ -13,7 +13,7 @@ internal class IdFormatChecker
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	[Obsolete("Use SolvaRio.IDParser.IDFormatValidity.CheckIDFormat.Check(ISupportedFields lic, TypeCheckFormatNumber type, string countryCode = null)")]
-	internal bool? Check(ISupportedFields fields, at.TypeCheckFormatNumber type, string countryCode = null)
+	internal bool? Check(ISupportedFields fields, TypeCheckFormatNumber type, string countryCode = null)
 	{
 		return null;
 	}

@@ -1,4 +1,4 @@
-namespace at
+namespace FormatChecks
 {
     internal enum TypeCheckFormatNumber
     {

@@ -1,4 +1,4 @@
-namespace ch
+namespace ContactRecords
 {
     internal class RegionInfo
     {

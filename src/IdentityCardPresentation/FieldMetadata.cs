@@ -1,4 +1,4 @@
-namespace da
+namespace IdentityCardPresentation
 {
     internal class FieldMetadata
     {

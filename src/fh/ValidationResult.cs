@@ -1,6 +1,0 @@
-namespace fh
-{
-    internal class ValidationResult
-    {
-    }
-}
