@@ -118,12 +118,12 @@ namespace SolvaRio.IDParser
         /// <summary>
         /// AAMVA
         /// </summary>
-        Aamva = 1 | 2,
+        Aamva = AamvaMagneticStripe | AamvaPdf417,
 
         /// <summary>
         /// All card formats in one
         /// </summary>
-        All = 1 | 2 | 4 | 8 | 16 | 32 | 64 | 128 | 256 | 512 | 1024
+        All = AamvaMagneticStripe | AamvaPdf417 | HealthCard | CommonAccessCard | Mrz | CountrySpecial | BankCard | MagneticStripe | MedicalCard | TLCDriverLicense | RUSDL
     };
     /// <summary>
     /// Validation GUID (Barcode format, GUID Article 3 Card, MRZ Security Codes Validation ) 
