@@ -14,7 +14,7 @@ namespace AG
     public class IDCardField<T>
 	{
 		#region операторы IDCardField<T>
-		public static implicit operator IDCardField<T>(SolvaRio.IDParser.IDCardField<T> iDCardField)
+		public static implicit operator IDCardField<T>(SolvaRio.IDParser.IDCardField<T> field)
 		{
 			return default(IDCardField<T>);
 		}

@@ -11,14 +11,14 @@ namespace SolvaRio.IDParser
         /// <summary>
         /// Initializes a new <see cref="IDCardField{T}"/>.
         /// </summary>
-        /// <param name="iDCardField">Field to convert.</param>
-        public static implicit operator IDCardField<T>(AG.IDCardField<T> iDCardField)
+        /// <param name="field">Field to convert.</param>
+        public static implicit operator IDCardField<T>(AG.IDCardField<T> field)
         {
-            return iDCardField?.ValueTrait switch
+            return field?.ValueTrait switch
             {
                 null => null,
-                AG.FieldValueTrait.Encoded => Encoded(iDCardField.Value),
-                AG.FieldValueTrait.Inferred => Inferred(iDCardField.Value),
+                AG.FieldValueTrait.Encoded => Encoded(field.Value),
+                AG.FieldValueTrait.Inferred => Inferred(field.Value),
                 AG.FieldValueTrait.Nothing => Nothing(),
                 _ => throw new ArgumentOutOfRangeException()
             };
